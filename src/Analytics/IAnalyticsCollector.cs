@@ -24,7 +24,7 @@ namespace Com.Google.Android.Exoplayer2.Analytics
     /// </summary>
     [Obsolete("This class is obsoleted in this android platform")]
     [global::Android.Runtime.Register("com/google/android/exoplayer2/analytics/AnalyticsCollector", "", "Com.Google.Android.Exoplayer2.Analytics.IAnalyticsCollectorInvoker")]
-    public interface IAnalyticsCollector : global::Com.Google.Android.Exoplayer2.IPlayer.IListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Google.Android.Exoplayer2.Upstream.IBandwidthMeter.IEventListener, global::Com.Google.Android.Exoplayer2.Drm.IDrmSessionEventListener, global::Com.Google.Android.Exoplayer2.Source.IMediaSourceEventListener
+    public interface IAnalyticsCollector : global::Com.Google.Android.Exoplayer2.IPlayer.IListener, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Com.Google.Android.Exoplayer2.Upstream.IBandwidthMeterEventListener, global::Com.Google.Android.Exoplayer2.Drm.IDrmSessionEventListener, global::Com.Google.Android.Exoplayer2.Source.IMediaSourceEventListener
     {
         /// <summary>
         /// The signature (Ljava/lang/Exception;)V takes one object reference, so the error arrives

@@ -51,11 +51,11 @@ namespace Com.Google.Android.Exoplayer2.Drm {
 	{
 
 		/// <summary>
-		/// The java/util/List parameter surfaces as IList&lt;ExoMediaDrmKeyStatus&gt;, and the
+		/// The java/util/List parameter surfaces as IList&lt;IExoMediaDrmKeyStatus&gt;, and the
 		/// final Z becomes hasNewUsableKey.
 		/// </summary>
 		[global::Android.Runtime.Register ("onKeyStatusChange", "(Lcom/google/android/exoplayer2/drm/ExoMediaDrm;[BLjava/util/List;Z)V", "GetOnKeyStatusChange_Lcom_google_android_exoplayer2_drm_ExoMediaDrm_arrayBLjava_util_List_ZHandler:Com.Google.Android.Exoplayer2.Drm.IExoMediaDrmOnKeyStatusChangeListenerInvoker, ExoPlayer.Core")]
-		void OnKeyStatusChange (global::Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm mediaDrm, byte[] sessionId, global::System.Collections.Generic.IList<global::Com.Google.Android.Exoplayer2.Drm.ExoMediaDrmKeyStatus> exoKeyInformation, bool  hasNewUsableKey);
+		void OnKeyStatusChange (global::Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm mediaDrm, byte[] sessionId, global::System.Collections.Generic.IList<global::Com.Google.Android.Exoplayer2.Drm.IExoMediaDrmKeyStatus> exoKeyInformation, bool  hasNewUsableKey);
 	}
 
 	[Register ("com/google/android/exoplayer2/drm/ExoMediaDrm$Provider", "", "Com.Google.Android.Exoplayer2.Drm.IExoMediaDrmProviderInvoker")]

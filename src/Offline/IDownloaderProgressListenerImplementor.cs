@@ -16,9 +16,9 @@ namespace Com.Google.Android.Exoplayer2.Offline
 		/// the native object exists before any callback can reach this instance.
 		/// </summary>
 		public IDownloaderProgressListenerImplementor (object sender) : 
-				base (Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/exoplayer2/offline/Downloader_ProgressListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
+				base (global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/exoplayer2/offline/Downloader_ProgressListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
 		{
-			Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 		

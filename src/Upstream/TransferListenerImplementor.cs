@@ -15,6 +15,10 @@ namespace Com.Google.Android.Exoplayer2.Upstream
 			this.dataSpec = dataSpec;
 			this.isNetwork = isNetwork;
 		}
+
+		public IDataSource Source => source;
+		public DataSpec DataSpec => dataSpec;
+		public bool IsNetwork => isNetwork;
 	}
 
 	public class TransferStartEventArgs : EventArgs
@@ -29,6 +33,10 @@ namespace Com.Google.Android.Exoplayer2.Upstream
 			this.dataSpec = dataSpec;
 			this.isNetwork = isNetwork;
 		}
+
+		public IDataSource Source => source;
+		public DataSpec DataSpec => dataSpec;
+		public bool IsNetwork => isNetwork;
 	}
 
 	/// <summary>

@@ -1,0 +1,8 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Drm {
+	[Register ("com/google/android/exoplayer2/drm/ExoMediaDrm", "", "Com.Google.Android.Exoplayer2.Drm.IExoMediaDrmInvoker")]
+	public partial interface IExoMediaDrm : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Extractor {
+	[Register ("com/google/android/exoplayer2/extractor/TrackOutput", "", "Com.Google.Android.Exoplayer2.Extractor.ITrackOutputInvoker")]
+	public partial interface ITrackOutput : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+}

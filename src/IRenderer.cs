@@ -1,0 +1,8 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2 {
+	[Register ("com/google/android/exoplayer2/Renderer", "", "Com.Google.Android.Exoplayer2.IRendererInvoker")]
+	public partial interface IRenderer : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+}

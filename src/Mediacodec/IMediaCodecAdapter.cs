@@ -1,0 +1,8 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Mediacodec {
+	[Register ("com/google/android/exoplayer2/mediacodec/MediaCodecAdapter", "", "Com.Google.Android.Exoplayer2.Mediacodec.IMediaCodecAdapterInvoker")]
+	public partial interface IMediaCodecAdapter : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+}

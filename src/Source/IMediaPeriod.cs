@@ -1,0 +1,8 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Source {
+	[Register ("com/google/android/exoplayer2/source/MediaPeriod", "", "Com.Google.Android.Exoplayer2.Source.IMediaPeriodInvoker")]
+	public partial interface IMediaPeriod : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Upstream {
+	[Register ("com/google/android/exoplayer2/upstream/BandwidthMeter", "", "Com.Google.Android.Exoplayer2.Upstream.IBandwidthMeterInvoker")]
+	public partial interface IBandwidthMeter : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+}
