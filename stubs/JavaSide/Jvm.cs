@@ -68,7 +68,7 @@ namespace JavaSide
 
 		internal bool HasField (string id) => fields.ContainsKey (id) || (Super?.HasField (id) ?? false);
 
-		internal object? GetStatic (string id) => statics.TryGetValue (id, out var v) ? v : throw Jvm.Throw ("java/lang/NoSuchFieldError", Name + "." + id);
+		public object? GetStatic (string id) => statics.TryGetValue (id, out var v) ? v : throw Jvm.Throw ("java/lang/NoSuchFieldError", Name + "." + id);
 	}
 
 	/// <summary>An object on the Java heap.</summary>
@@ -211,7 +211,7 @@ namespace JavaSide
 				if (signature [i] == 'L')
 					i = signature.IndexOf (';', i);
 				values.Add (reference ? Deref (arg.l) : signature [i] switch {
-					'I' => arg.i, 'J' => arg.j, _ => throw new NotSupportedException (signature),
+					'I' => (object) arg.i, 'J' => arg.j, _ => throw new NotSupportedException (signature),
 				});
 			}
 			return values.ToArray ();
@@ -276,7 +276,8 @@ namespace JavaSide
 			return GetObject (NewRef (o), JniHandleOwnership.TransferLocalRef, type);
 		}
 
-		internal static object? ToJava (object? value) => value switch {
+		/// <summary>The Java value of a managed one: strings, byte arrays and peers cross; numbers stay.</summary>
+		public static object? ToJava (object? value) => value switch {
 			string s => NewString (s),
 			byte[] a => new JavaObject (FindClass ("[B"), a.Clone ()),
 			IJavaObject p => Deref (p.Handle),
