@@ -9,4 +9,9 @@ namespace Com.Google.Android.Exoplayer2 {
 		public partial interface IListener : global::Android.Runtime.IJavaObject, global::System.IDisposable {
 		}
 	}
+
+	[global::Android.Runtime.Register ("com/google/android/exoplayer2/Player", DoNotGenerateAcw=true)]
+	internal sealed class IPlayerInvoker : global::Java.Lang.Object, IPlayer {
+		public IPlayerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
 }

@@ -10,4 +10,9 @@ namespace Com.Google.Android.Exoplayer2.Source {
 			internal MediaPeriodId (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
 	}
+
+	[global::Android.Runtime.Register ("com/google/android/exoplayer2/source/MediaSource", DoNotGenerateAcw=true)]
+	internal sealed class IMediaSourceInvoker : global::Java.Lang.Object, IMediaSource {
+		public IMediaSourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
 }

@@ -17,26 +17,31 @@ namespace ExoPlayer.Core.Tests
 		const string Exo = "com/google/android/exoplayer2/";
 		static readonly object sender = new ();
 
-		class Renderer : Java.Lang.Object, IRenderer { }
-		class MediaDrm : Java.Lang.Object, IExoMediaDrm { }
-		class DataSource : Java.Lang.Object, IDataSource { }
-		class MediaSource : Java.Lang.Object, IMediaSource { }
+		// A caller's dispatcher: it keeps the player that Java hands it and allows the command.
+		class Dispatcher : Java.Lang.Object, IControlDispatcher {
+			public IPlayer? Player;
+			public bool DispatchSeekTo (IPlayer player, int windowIndex, long positionMs) => false;
+			public bool DispatchSetPlayWhenReady (IPlayer player, bool playWhenReady) => (Player = player) != null;
+			public bool DispatchSetRepeatMode (IPlayer player, int repeatMode) => false;
+			public bool DispatchSetShuffleModeEnabled (IPlayer player, bool shuffleModeEnabled) => false;
+			public bool DispatchStop (IPlayer player, bool reset) => false;
+		}
 
 		static JavaObject Plain (string className) => Jvm.Alloc (Jvm.Define (className));
 
-		static void Call (IJavaObject listener, string name, string signature, params object?[] args)
+		static object? Call (IJavaObject listener, string name, string signature, params object?[] args)
 			=> Jvm.Call (Jvm.Of (listener), name, signature, args);
 
 		[Fact]
 		public void RendererCapabilitiesChangeReachesHandler ()
 		{
 			var listener = new IRendererCapabilitiesListenerImplementor (sender);
-			var renderer = new Renderer ();
+			var renderer = Plain (Exo + "audio/MediaCodecAudioRenderer");
 			RendererCapabilitiesEventArgs? got = null;
 			EventHandler<RendererCapabilitiesEventArgs> h = (s, e) => { Assert.Same (sender, s); got = e; };
 			listener.Handler += h;
-			Call (listener, "onRendererCapabilitiesChanged", "(L" + Exo + "Renderer;)V", Jvm.Of (renderer));
-			Assert.Same (renderer, got!.Renderer);
+			Call (listener, "onRendererCapabilitiesChanged", "(L" + Exo + "Renderer;)V", renderer);
+			Assert.Same (renderer, Jvm.Of (got!.Renderer));
 			listener.Handler -= h;
 			Assert.True (IRendererCapabilitiesListenerImplementor.__IsEmpty (listener));
 		}
@@ -45,12 +50,12 @@ namespace ExoPlayer.Core.Tests
 		public void MediaDrmEventReachesHandler ()
 		{
 			var listener = new IExoMediaDrmOnEventListenerImplementor (sender);
-			var drm = new MediaDrm ();
+			var drm = Plain (Exo + "drm/FrameworkMediaDrm");
 			ExoMediaDrmOnEventEventArgs? got = null;
 			EventHandler<ExoMediaDrmOnEventEventArgs> h = (s, e) => got = e;
 			listener.Handler += h;
-			Call (listener, "onEvent", "(L" + Exo + "drm/ExoMediaDrm;[BII[B)V", Jvm.Of (drm), Jvm.ToJava (new byte [] { 1, 2 }), 3, 4, null);
-			Assert.Same (drm, got!.MediaDrm);
+			Call (listener, "onEvent", "(L" + Exo + "drm/ExoMediaDrm;[BII[B)V", drm, Jvm.ToJava (new byte [] { 1, 2 }), 3, 4, null);
+			Assert.Same (drm, Jvm.Of (got!.MediaDrm));
 			Assert.Equal (new byte [] { 1, 2 }, got.SessionId);
 			Assert.Equal ((3, 4), (got.E, got.Extra));
 			Assert.Null (got.Data);
@@ -88,22 +93,22 @@ namespace ExoPlayer.Core.Tests
 		public void TransferCallbacksReachTheirOwnHandlers ()
 		{
 			var listener = new ITransferListenerImplementor (sender);
-			var source = new DataSource ();
+			var source = Plain (Exo + "upstream/DefaultHttpDataSource");
 			var spec = Plain (Exo + "upstream/DataSpec");
 			var seen = new System.Collections.Generic.List<string> ();
-			EventHandler<TransferInitializingEventArgs> init = (s, e) => seen.Add ($"init {e.IsNetwork} {e.Source == source} {Jvm.Of (e.DataSpec) == spec}");
-			EventHandler<TransferStartEventArgs> start = (s, e) => seen.Add ($"start {e.IsNetwork} {e.Source == source} {Jvm.Of (e.DataSpec) == spec}");
-			EventHandler<BytesTransferredEventArgs> bytes = (s, e) => seen.Add ($"bytes {e.BytesTransferred} {e.Source == source}");
+			EventHandler<TransferInitializingEventArgs> init = (s, e) => seen.Add ($"init {e.IsNetwork} {Jvm.Of (e.Source) == source} {Jvm.Of (e.DataSpec) == spec}");
+			EventHandler<TransferStartEventArgs> start = (s, e) => seen.Add ($"start {e.IsNetwork} {Jvm.Of (e.Source) == source} {Jvm.Of (e.DataSpec) == spec}");
+			EventHandler<BytesTransferredEventArgs> bytes = (s, e) => seen.Add ($"bytes {e.BytesTransferred} {Jvm.Of (e.Source) == source}");
 			EventHandler<TransferEndEventArgs> end = (s, e) => seen.Add ($"end {e.IsNetwork} {Jvm.Of (e.DataSpec) == spec}");
 			listener.OnTransferInitializingHandler += init;
 			listener.OnTransferStartHandler += start;
 			listener.OnBytesTransferredHandler += bytes;
 			listener.OnTransferEndHandler += end;
 			const string args = "(L" + Exo + "upstream/DataSource;L" + Exo + "upstream/DataSpec;Z";
-			Call (listener, "onTransferInitializing", args + ")V", Jvm.Of (source), spec, true);
-			Call (listener, "onTransferStart", args + ")V", Jvm.Of (source), spec, true);
-			Call (listener, "onBytesTransferred", args + "I)V", Jvm.Of (source), spec, true, 512);
-			Call (listener, "onTransferEnd", args + ")V", Jvm.Of (source), spec, false);
+			Call (listener, "onTransferInitializing", args + ")V", source, spec, true);
+			Call (listener, "onTransferStart", args + ")V", source, spec, true);
+			Call (listener, "onBytesTransferred", args + "I)V", source, spec, true, 512);
+			Call (listener, "onTransferEnd", args + ")V", source, spec, false);
 			Assert.Equal (new [] { "init True True True", "start True True True", "bytes 512 True", "end False True" }, seen);
 
 			listener.OnTransferInitializingHandler -= init;
@@ -170,17 +175,28 @@ namespace ExoPlayer.Core.Tests
 		public void SourceInfoRefreshReachesHandler ()
 		{
 			var listener = new IMediaSourceListenerImplementor (sender);
-			var source = new MediaSource ();
+			var source = Plain (Exo + "source/ProgressiveMediaSource");
+			Jvm.Define (Exo + "Timeline", isAbstract: true);
+			var timeline = Jvm.Alloc (Jvm.Define (Exo + "source/SinglePeriodTimeline", Exo + "Timeline"));
 			var manifest = Jvm.Alloc (Jvm.FindClass ("java/lang/Object"));
 			MediaSourceEventArgs? got = null;
 			EventHandler<MediaSourceEventArgs> h = (s, e) => got = e;
 			listener.Handler += h;
-			Call (listener, "onSourceInfoRefreshed", "(L" + Exo + "source/MediaSource;L" + Exo + "Timeline;Ljava/lang/Object;)V", Jvm.Of (source), null, manifest);
-			Assert.Same (source, got!.P0);
-			Assert.Null (got.P1);
+			Call (listener, "onSourceInfoRefreshed", "(L" + Exo + "source/MediaSource;L" + Exo + "Timeline;Ljava/lang/Object;)V", source, timeline, manifest);
+			Assert.Same (source, Jvm.Of (got!.P0));
+			Assert.Same (timeline, Jvm.Of (got.P1));
 			Assert.Same (manifest, Jvm.Of (got.P2));
 			listener.Handler -= h;
 			Assert.True (IMediaSourceListenerImplementor.__IsEmpty (listener));
+		}
+
+		[Fact]
+		public void ControlDispatcherGetsJavaPlayer ()
+		{
+			var dispatcher = new Dispatcher ();
+			var player = Plain (Exo + "SimpleExoPlayer");
+			Assert.Equal (true, Call (dispatcher, "dispatchSetPlayWhenReady", "(L" + Exo + "Player;Z)Z", player, true));
+			Assert.Same (player, Jvm.Of (dispatcher.Player!));
 		}
 
 		[Fact]
