@@ -24,7 +24,7 @@ namespace Com.Google.Android.Exoplayer2 {
 		{
 			// Completes the Java peer construction started in the base call; sender is stored
 			// afterwards and passed unchanged to every handler.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

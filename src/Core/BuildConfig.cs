@@ -15,15 +15,15 @@ public sealed class BuildConfig : global::Java.Lang.Object
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute("BUILD_TYPE")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "CQ009:Do not use a field to define a constant", Justification = "Not actually a constant in the JVM")]
-	public const string BuildType = (string) (string) "release";
+	public const string BuildType = "release";
 
 	[global::Android.Runtime.RegisterAttribute("DEBUG")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "CQ009:Do not use a field to define a constant", Justification = "Not actually a constant in the JVM")]
-	public const bool Debug = (bool) false;
+	public const bool Debug = false;
 
 	[global::Android.Runtime.RegisterAttribute("LIBRARY_PACKAGE_NAME")]
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "CQ009:Do not use a field to define a constant", Justification = "Not actually a constant in the JVM")]
-	public const string LibraryPackageName = (string) (string) "com.google.android.exoplayer2.core";
+	public const string LibraryPackageName = "com.google.android.exoplayer2.core";
 	internal static new nint class_ref {
 		get {
 			return _members.JniPeerType.PeerReference.Handle;

@@ -17,27 +17,27 @@ namespace Com.Google.Android.Exoplayer2.Drm {
 		/// </summary>
 		[Obsolete ("Use 'Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm.EventKeyExpired'. This class will be removed in a future release.")]
 		[Register ("EVENT_KEY_EXPIRED")]
-		public const int EventKeyExpired = (int) 3;
+		public const int EventKeyExpired = 3;
 
 		[Obsolete ("Use 'Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm.EventKeyRequired'. This class will be removed in a future release.")]
 		[Register ("EVENT_KEY_REQUIRED")]
-		public const int EventKeyRequired = (int) 2;
+		public const int EventKeyRequired = 2;
 
 		[Obsolete ("Use 'Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm.EventProvisionRequired'. This class will be removed in a future release.")]
 		[Register ("EVENT_PROVISION_REQUIRED")]
-		public const int EventProvisionRequired = (int) 1;
+		public const int EventProvisionRequired = 1;
 
 		[Obsolete ("Use 'Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm.KeyTypeOffline'. This class will be removed in a future release.")]
 		[Register ("KEY_TYPE_OFFLINE")]
-		public const int KeyTypeOffline = (int) 2;
+		public const int KeyTypeOffline = 2;
 
 		[Obsolete ("Use 'Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm.KeyTypeRelease'. This class will be removed in a future release.")]
 		[Register ("KEY_TYPE_RELEASE")]
-		public const int KeyTypeRelease = (int) 3;
+		public const int KeyTypeRelease = 3;
 
 		[Obsolete ("Use 'Com.Google.Android.Exoplayer2.Drm.IExoMediaDrm.KeyTypeStreaming'. This class will be removed in a future release.")]
 		[Register ("KEY_TYPE_STREAMING")]
-		public const int KeyTypeStreaming = (int) 1;
+		public const int KeyTypeStreaming = 1;
 
 		/// <summary>
 		/// The internal constructor keeps code outside this assembly from subclassing or

@@ -14,7 +14,7 @@ namespace Com.Google.Android.Exoplayer2.Drm {
 		{
 			// Finishing the Java construction must precede using the instance; sender is stored
 			// afterward and passed unchanged to every handler call.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

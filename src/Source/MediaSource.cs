@@ -64,7 +64,7 @@ namespace Com.Google.Android.Exoplayer2.Source
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/exoplayer2/source/MediaSource_ListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 
@@ -99,7 +99,7 @@ namespace Com.Google.Android.Exoplayer2.Source
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.exoplayer2.source']/class[@name='MediaSource']/field[@name='MEDIA_SOURCE_REUSED_ERROR_MESSAGE']"
 		[Register ("MEDIA_SOURCE_REUSED_ERROR_MESSAGE")]
-		public const string MediaSourceReusedErrorMessage = (string) "MediaSource instances are not allowed to be reused.";
+		public const string MediaSourceReusedErrorMessage = "MediaSource instances are not allowed to be reused.";
 
 		/// <summary>
 		/// The internal constructor keeps other assemblies from creating or deriving from this

@@ -15,7 +15,7 @@ namespace Com.Google.Android.Exoplayer2.Upstream
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.google.android.exoplayer2.upstream']/class[@name='BandwidthMeter']/field[@name='NO_ESTIMATE']"
 		[Register ("NO_ESTIMATE")]
-		public const long NoEstimate = (long) -1;
+		public const long NoEstimate = -1;
 
 		// The internal constructor keeps other assemblies from creating or deriving from this
 		// type, which only carries the constant.

@@ -46,7 +46,7 @@ namespace Com.Google.Android.Exoplayer2.Upstream
 		{
 			var __args = stackalloc JniArgumentValue [1];
 			// A null argument is passed to Java as a null reference rather than failing here.
-			__args [0] = new JniArgumentValue ((defaultRequestProperties == null) ? IntPtr.Zero : ((global::Java.Lang.Object) defaultRequestProperties).Handle);
+			__args [0] = new JniArgumentValue ((defaultRequestProperties == null) ? IntPtr.Zero : defaultRequestProperties.Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("createDataSourceInternal.(Lcom/google/android/exoplayer2/upstream/HttpDataSource$RequestProperties;)Lcom/google/android/exoplayer2/upstream/HttpDataSource;", this, __args);
 			// TransferLocalRef hands the returned local reference to the wrapper, which then owns
 			// and frees it; a Java null yields a null result.

@@ -15,7 +15,7 @@ namespace Com.Google.Android.Exoplayer2.Upstream {
 		{
 					// The Java peer is only allocated by StartCreateInstance; its constructor must
 					// run here before the instance is used from Java.
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -62,7 +62,7 @@ namespace Com.Google.Android.Exoplayer2.Upstream
 		{
 			// This completes the Java-side construction begun by StartCreateInstance in the base
 			// call, and must run before the handle is used.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "()V");
 			this.sender = sender;
 		}
 
