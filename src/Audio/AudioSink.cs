@@ -12,7 +12,7 @@ namespace Com.Google.Android.Exoplayer2.Audio {
 		/// <include file="../../../../../../../docs/api/com/google/android/exoplayer2/audio/AudioSink.xml" path="/api/com/google/android/exoplayer2/audio/AudioSink/field[@name='CURRENT_POSITION_NOT_SET']"/>
 		[Register ("CURRENT_POSITION_NOT_SET")]
 		[global::System.Obsolete ("Use 'Com.Google.Android.Exoplayer2.Audio.IAudioSink.CurrentPositionNotSet'. This class will be removed in a future release.")]
-		public const long CurrentPositionNotSet = -9223372036854775808;
+		public const long CurrentPositionNotSet = long.MinValue;
 		/// <include file="../../../../../../../docs/api/com/google/android/exoplayer2/audio/AudioSink.xml" path="/api/com/google/android/exoplayer2/audio/AudioSink/field[@name='SINK_FORMAT_SUPPORTED_DIRECTLY']"/>
 		[Register ("SINK_FORMAT_SUPPORTED_DIRECTLY")]
 		[global::System.Obsolete ("Use 'Com.Google.Android.Exoplayer2.Audio.IAudioSink.SinkFormatSupportedDirectly'. This class will be removed in a future release.")]
