@@ -23,10 +23,9 @@ namespace Com.Google.Android.Exoplayer2.Decoder {
 		public override unsafe string Name {
 			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
 			get {
-				const string __id = "getName.()Ljava/lang/String;";
 				// Calls getName as an abstract method, so dispatch goes to the Java object's own
 				// override rather than to a fixed SimpleDecoder implementation.
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getName.()Ljava/lang/String;", this, null);
 				// TransferLocalRef hands the returned local reference to GetString, which releases
 				// it after copying the text; a null Java result yields null.
 				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);

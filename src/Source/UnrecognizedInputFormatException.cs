@@ -50,9 +50,8 @@ namespace Com.Google.Android.Exoplayer2.Source
 
             set
             {
-                global::Android.Runtime.IJavaObject __v = value;
                 // A null value gives a zero handle, which SetValue stores as a Java null.
-                var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle(__v);
+                var native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle(value);
                 try
                 {
                     _members.InstanceFields.SetValue("uri.Landroid/net/Uri;", this, new global::Java.Interop.JniObjectReference(native_value));

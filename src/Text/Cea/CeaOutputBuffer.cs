@@ -44,13 +44,9 @@ namespace Com.Google.Android.Exoplayer2.Text.Cea {
 		[Register ("release", "()V", "")]
 		public sealed override unsafe void Release ()
 		{
-			const string __id = "release.()V";
-			try {
-				// A nonvirtual call runs the Java implementation directly. A virtual call could
-				// dispatch back into this managed override and recurse.
-				_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
-			} finally {
-			}
+			// A nonvirtual call runs the Java implementation directly. A virtual call could
+			// dispatch back into this managed override and recurse.
+			_members.InstanceMethods.InvokeNonvirtualVoidMethod ("release.()V", this, null);
 		}
 
 	}

@@ -23,8 +23,7 @@ namespace Com.Google.Android.Exoplayer2.Text.Ttml {
 				// The key "getEventTimeCount.()I" joins the Java method name and its JNI
 				// descriptor, and both must match the Java method. The abstract call dispatches to
 				// the Java object's own implementation.
-				int __ret = _members.InstanceMethods.InvokeAbstractInt32Method ("getEventTimeCount.()I", this, null);
-				return __ret;
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("getEventTimeCount.()I", this, null);
 			}
 		}
 
@@ -50,8 +49,7 @@ namespace Com.Google.Android.Exoplayer2.Text.Ttml {
 			__args [0] = new global::Java.Interop.JniArgumentValue (index);
 			// index is passed on unchanged, with no range check here, so the Java side decides
 			// what an out-of-range index does.
-			long __ret = _members.InstanceMethods.InvokeAbstractInt64Method ("getEventTime.(I)J", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeAbstractInt64Method ("getEventTime.(I)J", this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.text.ttml']/class[@name='TtmlSubtitle']/method[@name='getNextEventTimeIndex' and count(parameter)=1 and parameter[1][@type='long']]"
@@ -61,8 +59,7 @@ namespace Com.Google.Android.Exoplayer2.Text.Ttml {
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			__args [0] = new global::Java.Interop.JniArgumentValue (timeUs);
 			// The Java int is returned as is, with no check or mapping on the managed side.
-			int __ret = _members.InstanceMethods.InvokeAbstractInt32Method ("getNextEventTimeIndex.(J)I", this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeAbstractInt32Method ("getNextEventTimeIndex.(J)I", this, __args);
 		}
 		/// <summary>
 		/// One static table serves all instances. It ties the Java class name to this managed type

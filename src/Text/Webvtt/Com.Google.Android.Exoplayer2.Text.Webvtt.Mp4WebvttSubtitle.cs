@@ -88,9 +88,7 @@ namespace Com.Google.Android.Exoplayer2.Text.Webvtt
 			[global::Android.Runtime.Register ("getEventTimeCount", "()I", "")] get {
 				// The id is the Java method name plus its JNI signature. Both must match the Java
 				// side exactly, because a mismatch surfaces only when the method is called.
-				const global::System.String __id = "getEventTimeCount.()I";
-				var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("getEventTimeCount.()I", this, null);
 			}
 		}
 
@@ -99,10 +97,9 @@ namespace Com.Google.Android.Exoplayer2.Text.Webvtt
 		[global::Android.Runtime.Register ("getCues", "(J)Ljava/util/List;", "")]
 		public unsafe global::System.Collections.Generic.IList<global::Com.Google.Android.Exoplayer2.Text.Cue> GetCues (long timeUs)
 		{
-			const global::System.String __id = "getCues.(J)Ljava/util/List;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (timeUs);
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getCues.(J)Ljava/util/List;", this, __args);
 			// The returned wrapper takes over the local reference, so it is not deleted here.
 			return global::Android.Runtime.JavaList<global::Com.Google.Android.Exoplayer2.Text.Cue>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
@@ -112,11 +109,9 @@ namespace Com.Google.Android.Exoplayer2.Text.Webvtt
 		[global::Android.Runtime.Register ("getEventTime", "(I)J", "")]
 		public unsafe long GetEventTime (int index)
 		{
-			const global::System.String __id = "getEventTime.(I)J";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (index);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeAbstractInt64Method ("getEventTime.(I)J", this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.exoplayer2.text.webvtt']/class[@name='Mp4WebvttSubtitle']/method[@name='getNextEventTimeIndex' and count(parameter)=1 and parameter[1][@type='long']]"
@@ -124,11 +119,9 @@ namespace Com.Google.Android.Exoplayer2.Text.Webvtt
 		[global::Android.Runtime.Register ("getNextEventTimeIndex", "(J)I", "")]
 		public unsafe int GetNextEventTimeIndex (long timeUs)
 		{
-			const global::System.String __id = "getNextEventTimeIndex.(J)I";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (timeUs);
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeAbstractInt32Method ("getNextEventTimeIndex.(J)I", this, __args);
 		}
 
 	}
